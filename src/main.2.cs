@@ -253,6 +253,12 @@ namespace Cyrevel
             textBox_Password.Focus();
             #endregion
         }
+        private void main_Load(object sender, EventArgs e)
+        {
+            // The font box lists the families of the fonts installed on this machine.
+            foreach (FontFamily family in new InstalledFontCollection().Families)
+                comboBox_font.Items.Add(family.Name);
+        }
         private void comboBox_font_SelectedValueChanged(object sender, EventArgs e)
         {
         }
@@ -284,6 +290,153 @@ namespace Cyrevel
             else if (this.Height > 400)
             {
             }
+        }
+        ////Window buttons
+        private void button_minimize_Click(object sender, EventArgs e)
+        {
+            WindowState = FormWindowState.Minimized;
+        }
+        private void button_maximize_Click(object sender, EventArgs e)
+        {
+            // A second click gives the window its normal size back.
+            if (WindowState == FormWindowState.Maximized)
+                WindowState = FormWindowState.Normal;
+            else
+                WindowState = FormWindowState.Maximized;
+        }
+        private void button2_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+        /// <summary>
+        /// Dragging the title bar with the left button moves the window. The bar follows the mouse
+        /// until the button is released.
+        /// </summary>
+        private void panel2_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left)
+                return;
+            Control bar = (Control)sender;
+            Point grip = e.Location;
+            MouseEventHandler move = (s, m) => Location = new Point(Location.X + m.X - grip.X, Location.Y + m.Y - grip.Y);
+            MouseEventHandler up = null;
+            up = (s, m) =>
+            {
+                bar.MouseMove -= move;
+                bar.MouseUp -= up;
+            };
+            bar.MouseMove += move;
+            bar.MouseUp += up;
+        }
+        ////Resize strips, ruler markers and zoom slider
+        // A drag with the left button on any of them, and where the mouse was pressed on it.
+        private bool drag = false;
+        private Point drag_start;
+        private void panel_resize_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                drag = true;
+                drag_start = e.Location;
+            }
+        }
+        private void panel_resize_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+                drag = false;
+        }
+        private void panel_resize_MouseMove(object sender, MouseEventArgs e)
+        {
+            // The grip sits in the bottom-right corner and moves with it, so the mouse keeps its
+            // place on the grip.
+            if (drag)
+                Size = new Size(Width + e.X - drag_start.X, Height + e.Y - drag_start.Y);
+        }
+        private void panel_resize_down_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (drag)
+                Height += e.Y - drag_start.Y;
+        }
+        private void panel_resize_right_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (drag)
+                Width += e.X - drag_start.X;
+        }
+        private void panel_resize_left_MouseMove(object sender, MouseEventArgs e)
+        {
+            // The left edge follows the mouse and the right edge stays where it is.
+            if (drag)
+                SetBounds(Left + e.X - drag_start.X, Top, Width - e.X + drag_start.X, Height);
+        }
+        private void panel_resize_up_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (drag)
+                SetBounds(Left, Top + e.Y - drag_start.Y, Width, Height - e.Y + drag_start.Y);
+        }
+        /// <summary>
+        /// The left margin marker moves along the ruler within the page, up to the right marker.
+        /// The text's left edge and the white part of the ruler start at the marker; their right
+        /// edges stay.
+        /// </summary>
+        private void panel__ruler_left_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (!drag)
+                return;
+            int x = Math.Min(Math.Max(panel__ruler_left.Left + e.X - drag_start.X, panel_main.Left), panel__ruler_right.Left - panel__ruler_left.Width);
+            int right = text_main.Right;
+            panel__ruler_left.Left = x;
+            text_main.SetBounds(x + 1 - panel_main.Left, text_main.Top, right - (x + 1 - panel_main.Left), text_main.Height);
+            label_ruler.SetBounds(x, label_ruler.Top, panel__ruler_right.Left - x, label_ruler.Height);
+        }
+        private void panel__ruler_right_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (!drag)
+                return;
+            int x = Math.Max(Math.Min(panel__ruler_right.Left + e.X - drag_start.X, panel_main.Right - panel__ruler_right.Width), panel__ruler_left.Right);
+            panel__ruler_right.Left = x;
+            text_main.Width = x + 1 - panel_main.Left - text_main.Left;
+            label_ruler.Width = x - label_ruler.Left;
+        }
+        /// <summary>
+        /// The top margin marker moves along the vertical ruler within the page. The text's top
+        /// edge and the white part of the ruler start at the marker; their bottom edges stay.
+        /// </summary>
+        private void panel__ruler_top_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (!drag)
+                return;
+            int bottom = text_main.Bottom;
+            int y = Math.Min(Math.Max(panel__ruler_top.Top + e.Y - drag_start.Y, panel_main.Top), panel_main.Top + bottom - panel__ruler_top.Height);
+            int ruler_bottom = label_ruler_2.Bottom;
+            panel__ruler_top.Top = y;
+            text_main.SetBounds(text_main.Left, y - panel_main.Top, text_main.Width, bottom - (y - panel_main.Top));
+            label_ruler_2.SetBounds(label_ruler_2.Left, y, label_ruler_2.Width, ruler_bottom - y);
+        }
+        ////Zoom
+        // The slider stands for 100% at x = 70 on its line, at 2% a pixel, from 10% to 200%.
+        private const int zoom_100 = 70, zoom_min = 25, zoom_max = 120;
+        private void panel_page_size_main_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (drag)
+                panel_page_size_main.Left = Math.Min(Math.Max(panel_page_size_main.Left + e.X - drag_start.X, zoom_min), zoom_max);
+        }
+        private void panel_page_size_main_Move(object sender, EventArgs e)
+        {
+            int percent = 100 + (panel_page_size_main.Left - zoom_100) * 2;
+            text_main.ZoomFactor = percent / 100f;
+            label_page_size.Text = percent + "%";
+        }
+        private void button_page_size_up_Click(object sender, EventArgs e)
+        {
+            panel_page_size_main.Left = Math.Min(panel_page_size_main.Left + 5, zoom_max);
+        }
+        private void button_page_size_down_Click(object sender, EventArgs e)
+        {
+            panel_page_size_main.Left = Math.Max(panel_page_size_main.Left - 5, zoom_min);
+        }
+        private void label_page_size_Click(object sender, EventArgs e)
+        {
+            panel_page_size_main.Left = zoom_100;
         }
         /// <summary>
         /// This is the reverse of the dark mode handler. It restores the light colours and shows

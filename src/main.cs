@@ -7,6 +7,18 @@ namespace Cyrevel
 {
    public partial class main:Form
    {
+        // The saved document's extension, path and name. address stays "" until the first save,
+        // so that save shows the dialog, and the name matches the title "Document - Cyrevel".
+        private string type = "";
+        private string address = "";
+        private string name_file = "Document";
+        // The program last started for a link or an export.
+        private Process p;
+
+        public main()
+        {
+            InitializeComponent();
+        }
                                                                          //CLICK Event
         ////Clear----------------------------------
        
@@ -16,6 +28,194 @@ namespace Cyrevel
             // remove any text.
             text_main.Font = new Font("Arial", 14);
             text_main.ForeColor = Color.Black;
+        }
+        ////Font style----------------------------------
+        /// <summary>
+        /// Toggles one style on the selection, keeping its family, size and other styles. A
+        /// selection of mixed fonts has no SelectionFont and is left as it is.
+        /// </summary>
+        private void Toggle_Style(FontStyle style)
+        {
+            Font font = text_main.SelectionFont;
+            if (font != null)
+                text_main.SelectionFont = new Font(font, font.Style ^ style);
+            text_main.Focus();
+            Btn_BackColor();
+        }
+        private void button_bold_Click(object sender, EventArgs e)
+        {
+            Toggle_Style(FontStyle.Bold);
+        }
+        private void button_italic_Click(object sender, EventArgs e)
+        {
+            Toggle_Style(FontStyle.Italic);
+        }
+        private void button_underline_Click(object sender, EventArgs e)
+        {
+            Toggle_Style(FontStyle.Underline);
+        }
+        private void button_strikethrough_Click(object sender, EventArgs e)
+        {
+            Toggle_Style(FontStyle.Strikeout);
+        }
+        ////Font family and size
+        private void comboBox_font_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The selection takes the chosen family and keeps its size and style.
+            Font font = text_main.SelectionFont;
+            if (font != null && comboBox_font.SelectedItem != null)
+                text_main.SelectionFont = new Font(comboBox_font.SelectedItem.ToString(), font.Size, font.Style);
+            text_main.Focus();
+        }
+        private void comboBox_font_size_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Font font = text_main.SelectionFont;
+            if (font != null && comboBox_font_size.SelectedItem != null)
+                text_main.SelectionFont = new Font(font.FontFamily, float.Parse(comboBox_font_size.SelectedItem.ToString()), font.Style);
+            text_main.Focus();
+        }
+        /// <summary>
+        /// Makes the selection step points larger or smaller, never below one point, and shows the
+        /// new size in the size box.
+        /// </summary>
+        private void Change_Font_Size(float step)
+        {
+            Font font = text_main.SelectionFont;
+            if (font != null)
+            {
+                float size = Math.Max(1, font.Size + step);
+                text_main.SelectionFont = new Font(font.FontFamily, size, font.Style);
+                comboBox_font_size.Text = size.ToString();
+            }
+            text_main.Focus();
+        }
+        private void button_FsizeUp_Click(object sender, EventArgs e)
+        {
+            Change_Font_Size(1);
+        }
+        private void button_FsizeDown_Click(object sender, EventArgs e)
+        {
+            Change_Font_Size(-1);
+        }
+        private void button_font_Click(object sender, EventArgs e)
+        {
+            // The dialog starts from the selection's font. Cancel changes nothing.
+            if (text_main.SelectionFont != null)
+            {
+                FontDialog dialog = new FontDialog();
+                dialog.Font = text_main.SelectionFont;
+                if (dialog.ShowDialog() == DialogResult.OK)
+                    text_main.SelectionFont = dialog.Font;
+            }
+            text_main.Focus();
+            Btn_BackColor();
+        }
+        ////Case
+        private void button_UPPERCASE_Click(object sender, EventArgs e)
+        {
+            int start = text_main.SelectionStart, length = text_main.SelectionLength;
+            text_main.SelectedText = text_main.SelectedText.ToUpper();
+            text_main.Select(start, length);
+            text_main.Focus();
+        }
+        private void button_lowercase_Click(object sender, EventArgs e)
+        {
+            int start = text_main.SelectionStart, length = text_main.SelectionLength;
+            text_main.SelectedText = text_main.SelectedText.ToLower();
+            text_main.Select(start, length);
+            text_main.Focus();
+        }
+        ////Paragraph
+        private void button_Align_left_Click(object sender, EventArgs e)
+        {
+            text_main.SelectionAlignment = HorizontalAlignment.Left;
+            text_main.Focus();
+            Btn_BackColor();
+        }
+        private void button_Align_center_Click(object sender, EventArgs e)
+        {
+            text_main.SelectionAlignment = HorizontalAlignment.Center;
+            text_main.Focus();
+            Btn_BackColor();
+        }
+        private void button_Align_right_Click(object sender, EventArgs e)
+        {
+            text_main.SelectionAlignment = HorizontalAlignment.Right;
+            text_main.Focus();
+            Btn_BackColor();
+        }
+        private void button_righttoleft_on_Click(object sender, EventArgs e)
+        {
+            // The direction is the whole box's, not the selection's.
+            text_main.RightToLeft = RightToLeft.Yes;
+            text_main.Focus();
+            Btn_BackColor();
+        }
+        private void button_righttoleft_off_Click(object sender, EventArgs e)
+        {
+            text_main.RightToLeft = RightToLeft.No;
+            text_main.Focus();
+            Btn_BackColor();
+        }
+        private void button_bulletList_Click(object sender, EventArgs e)
+        {
+            text_main.SelectionBullet = !text_main.SelectionBullet;
+            text_main.Focus();
+            Btn_BackColor();
+        }
+        private void button_numbered_Click(object sender, EventArgs e)
+        {
+            // Each line that the selection touches gets "1. ", "2. ", ... in order. The lines are
+            // the text's own, not the wrapped lines on screen.
+            int end = text_main.SelectionStart + Math.Max(text_main.SelectionLength - 1, 0);
+            int line = text_main.SelectionStart == 0 ? 0 : text_main.Text.LastIndexOf('\n', text_main.SelectionStart - 1) + 1;
+            for (int number = 1; line <= end; number++)
+            {
+                string mark = number + ". ";
+                text_main.Select(line, 0);
+                text_main.SelectedText = mark;
+                end += mark.Length;
+                line = text_main.Text.IndexOf('\n', line) + 1;
+                if (line == 0)
+                    break;
+            }
+            text_main.Focus();
+        }
+        private void button_in_indent_Click(object sender, EventArgs e)
+        {
+            text_main.SelectionIndent += 20;
+            text_main.Focus();
+        }
+        private void button_dec_indent_Click(object sender, EventArgs e)
+        {
+            text_main.SelectionIndent = Math.Max(0, text_main.SelectionIndent - 20);
+            text_main.Focus();
+        }
+        ////Clipboard
+        private void button_cut_Click(object sender, EventArgs e)
+        {
+            text_main.Cut();
+            text_main.Focus();
+        }
+        private void button_copy_Click(object sender, EventArgs e)
+        {
+            text_main.Copy();
+            text_main.Focus();
+        }
+        private void button_paste_Click(object sender, EventArgs e)
+        {
+            text_main.Paste();
+            text_main.Focus();
+        }
+        private void button_undo_Click(object sender, EventArgs e)
+        {
+            text_main.Undo();
+            text_main.Focus();
+        }
+        private void button_rido_Click(object sender, EventArgs e)
+        {
+            text_main.Redo();
+            text_main.Focus();
         }
         ////HELP-
         private void button_help_Click(object sender, EventArgs e)
@@ -29,6 +229,37 @@ namespace Cyrevel
         }
          ////KeyDown Event
       
+        //Shortcuts
+        private void text_main_KeyDown(object sender, KeyEventArgs e)
+        {
+            // The shortcuts that the tooltips name. Each runs its button's handler once, and the
+            // key goes no further.
+            EventHandler action = null;
+            if (e.KeyCode == Keys.F1 && e.Modifiers == Keys.None)
+                action = button_help_Click;
+            else if (e.Modifiers == Keys.Control)
+                switch (e.KeyCode)
+                {
+                    case Keys.N: action = button_new_Click; break;
+                    case Keys.O: action = button_open_Click; break;
+                    case Keys.S: action = button_save_Click; break;
+                    case Keys.F: action = button_font_Click; break;
+                    case Keys.Up: action = button_FsizeUp_Click; break;
+                    case Keys.Down: action = button_FsizeDown_Click; break;
+                    case Keys.B: action = button_bold_Click; break;
+                    case Keys.I: action = button_italic_Click; break;
+                    case Keys.U: action = button_underline_Click; break;
+                    case Keys.L: action = button_Align_left_Click; break;
+                    case Keys.E: action = button_Align_center_Click; break;
+                    case Keys.R: action = button_Align_right_Click; break;
+                }
+            if (action != null)
+            {
+                e.Handled = true;
+                e.SuppressKeyPress = true;
+                action(sender, e);
+            }
+        }
         //Find
         private void text_search_KeyDown(object sender, KeyEventArgs e)
         {
@@ -92,6 +323,12 @@ namespace Cyrevel
                 // That call is ordinal and replaces every occurrence.
                 text_main.Text = text_main.Text.Replace(text_search.Text, text_replace.Text);
             }
+        }
+        ////Status bar
+        private void text_main_TextChanged(object sender, EventArgs e)
+        {
+            int words = text_main.Text.Split((char[])null, StringSplitOptions.RemoveEmptyEntries).Length;
+            label_status.Text = " Page 1 of 1   Words: " + words;
         }
         ////Label
         private void text_search_TextChanged(object sender, EventArgs e)
@@ -814,6 +1051,26 @@ namespace Cyrevel
             // This button only selects all the text and focuses the box.
             text_main.SelectAll();
             text_main.Focus();
+        }
+        private void button_new_Click(object sender, EventArgs e)
+        {
+            // A blank document: the path and type are forgotten, so the next save asks for them.
+            text_main.Clear();
+            type = "";
+            address = "";
+            name_file = "Document";
+            label1.Text = name_file + " - Cyrevel";
+            text_main.Focus();
+        }
+        private void button1_Click(object sender, EventArgs e)
+        {
+            // CorelDRAW opens the saved file, so a document with no path is saved first. A
+            // cancelled save dialog leaves the address empty and ends the export.
+            if (address == "")
+                button_save_Click(sender, e);
+            if (address == "")
+                return;
+            p = Process.Start("CorelDRW.exe", "\"" + address + "\"");
         }
         private void button_open_Click(object sender, EventArgs e)
         {
