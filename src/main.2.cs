@@ -296,13 +296,22 @@ namespace Cyrevel
         {
             WindowState = FormWindowState.Minimized;
         }
+        // The window's bounds before it was maximised, empty while it is not. The window keeps
+        // them itself, as Mono under X11 does not report a maximised WindowState back.
+        private Rectangle normal_bounds = Rectangle.Empty;
         private void button_maximize_Click(object sender, EventArgs e)
         {
-            // A second click gives the window its normal size back.
-            if (WindowState == FormWindowState.Maximized)
-                WindowState = FormWindowState.Normal;
+            // The window fills its screen's working area; a second click gives the normal size back.
+            if (normal_bounds.IsEmpty)
+            {
+                normal_bounds = Bounds;
+                Bounds = Screen.FromControl(this).WorkingArea;
+            }
             else
-                WindowState = FormWindowState.Maximized;
+            {
+                Bounds = normal_bounds;
+                normal_bounds = Rectangle.Empty;
+            }
         }
         private void button2_Click(object sender, EventArgs e)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -50,7 +51,7 @@ namespace Cyrevel.Tests
 
         public static void Raise(Control control, string method, EventArgs e)
         {
-            MethodInfo on = typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null);
+            MethodInfo on = control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null);
             on.Invoke(control, new object[] { e });
             Pump();
         }
@@ -82,12 +83,51 @@ namespace Cyrevel.Tests
         }
 
         /// <summary>
-        /// Runs action, which opens one modal dialog, and answers that dialog with answer. Fails
-        /// when no dialog opened.
+        /// Pumps messages until done is true, for what the window manager does in its own time;
+        /// gives up after two seconds.
         /// </summary>
-        public static void Answer(Action action, Action<Form> answer)
+        public static bool Until(Func<bool> done)
         {
-            bool answered = false;
+            for (int i = 0; i < 100 && !done(); i++)
+            {
+                System.Threading.Thread.Sleep(20);
+                Pump();
+            }
+            return done();
+        }
+
+        /// <summary>
+        /// Runs action, which opens modal dialogs one after the other, and answers each with the
+        /// next of answers. Fails when fewer dialogs opened.
+        /// </summary>
+        public static void Answer(Action action, params Action<Form>[] answers)
+        {
+            List<Form> answered = new List<Form>();
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
+                if (dialog == null || answered.Count == answers.Length)
+                    return;
+                answered.Add(dialog);
+                answers[answered.Count - 1](dialog);
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            timer.Dispose();
+            Pump();
+            Assert.True(answered.Count == answers.Length, answered.Count + " of " + answers.Length + " dialogs opened");
+        }
+
+        /// <summary>
+        /// Runs action and fails if it opens a modal dialog; such a dialog is cancelled so that
+        /// the test goes on.
+        /// </summary>
+        public static void NoDialog(Action action)
+        {
+            bool opened = false;
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += (s, e) =>
@@ -95,16 +135,15 @@ namespace Cyrevel.Tests
                 Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
                 if (dialog == null)
                     return;
-                timer.Stop();
-                answered = true;
-                answer(dialog);
+                opened = true;
+                dialog.DialogResult = DialogResult.Cancel;
             };
             timer.Start();
             action();
             timer.Stop();
             timer.Dispose();
             Pump();
-            Assert.True(answered, "no dialog opened");
+            Assert.False(opened, "a dialog opened");
         }
 
         /// <summary>Clicks the dialog's button with that text.</summary>
