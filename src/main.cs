@@ -232,8 +232,8 @@ namespace Cyrevel
         //Shortcuts
         private void text_main_KeyDown(object sender, KeyEventArgs e)
         {
-            // The shortcuts that the tooltips name. Each runs its button's handler once, and the
-            // key goes no further.
+            // The shortcuts that the tooltips name and the box does not do itself (Mono's box
+            // has no Ctrl+Y). Each runs its button's handler once, and the key goes no further.
             EventHandler action = null;
             if (e.KeyCode == Keys.F1 && e.Modifiers == Keys.None)
                 action = button_help_Click;
@@ -252,6 +252,7 @@ namespace Cyrevel
                     case Keys.L: action = button_Align_left_Click; break;
                     case Keys.E: action = button_Align_center_Click; break;
                     case Keys.R: action = button_Align_right_Click; break;
+                    case Keys.Y: action = button_rido_Click; break;
                 }
             if (action != null)
             {

@@ -241,6 +241,9 @@ namespace Cyrevel.Tests
                 Assert.Equal("", ui.Page.Text);
                 ui.Click("button_rido");
                 Assert.Equal("typed", ui.Page.Text);
+                ui.Click("button_undo");
+                Assert.True(Ui.Key(ui.Page, Keys.Control | Keys.Y).Handled);
+                Assert.Equal("typed", ui.Page.Text);
             }
         }
 
