@@ -111,19 +111,24 @@ namespace Cyrevel
             Btn_BackColor();
         }
         ////Case
-        private void button_UPPERCASE_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Puts text in place of the selected text, of the same length, and keeps that stretch
+        /// selected.
+        /// </summary>
+        private void Change_Case(string text)
         {
             int start = text_main.SelectionStart, length = text_main.SelectionLength;
-            text_main.SelectedText = text_main.SelectedText.ToUpper();
+            text_main.SelectedText = text;
             text_main.Select(start, length);
             text_main.Focus();
         }
+        private void button_UPPERCASE_Click(object sender, EventArgs e)
+        {
+            Change_Case(text_main.SelectedText.ToUpper());
+        }
         private void button_lowercase_Click(object sender, EventArgs e)
         {
-            int start = text_main.SelectionStart, length = text_main.SelectionLength;
-            text_main.SelectedText = text_main.SelectedText.ToLower();
-            text_main.Select(start, length);
-            text_main.Focus();
+            Change_Case(text_main.SelectedText.ToLower());
         }
         ////Paragraph
         private void button_Align_left_Click(object sender, EventArgs e)
