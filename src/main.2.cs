@@ -26,8 +26,8 @@ namespace Cyrevel
             // As dialog below.
             if (address != "")
             {
-                // Only ".rtf" and ".txt" are handled. For any other stored extension nothing is
-                // written, although the encryption step below still runs on the path.
+                // ".rtf" keeps the formatting; ".txt" and any other stored extension are written
+                // as plain text.
                 switch (type)
                 {
                     case ".rtf":
@@ -38,6 +38,7 @@ namespace Cyrevel
                         }
                         break;
                     case ".txt":
+                    default:
                         {
                             // The writer is created fresh each time and overwrites the file.
                             // WriteLine adds one line break after the text, so each plain-text
@@ -62,9 +63,9 @@ namespace Cyrevel
             {
                 if (save.ShowDialog() == DialogResult.OK)
                 {
-                    // The chosen file's extension decides the format. Choosing "All files" with
-                    // another extension writes nothing in this switch.
-                    switch (Path.GetExtension(save.FileName))
+                    // The chosen file's extension, in any case, decides the format. Choosing "All
+                    // files" with another extension or none writes plain text.
+                    switch (Path.GetExtension(save.FileName).ToLower())
                     {
                         case ".rtf":
                             {
@@ -72,6 +73,7 @@ namespace Cyrevel
                             }
                             break;
                         case ".txt":
+                        default:
                             {
                                 TextWriter tw = new StreamWriter(save.FileName);
                                 tw.WriteLine(text_main.Text);
@@ -84,7 +86,7 @@ namespace Cyrevel
                     // the document unsaved and the next click shows the dialog again. Once they
                     // are set, later saves take the existing-file branch with the same type and
                     // path.
-                    type = Path.GetExtension(save.FileName);
+                    type = Path.GetExtension(save.FileName).ToLower();
                     address = save.FileName;
                     name_file = Path.GetFileNameWithoutExtension(save.FileName);
                     // The title label shows the file name without its extension, for example

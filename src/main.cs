@@ -745,6 +745,7 @@ namespace Cyrevel
                     strip.Items.Add(item_rtl);
 
                     //----
+                    ((RichTextBox)sender).ContextMenuStrip?.Dispose();
                     ((RichTextBox)sender).ContextMenuStrip = strip;
                     strip.Show(this.text_main, e.Location);
 
@@ -805,6 +806,7 @@ namespace Cyrevel
                     ((ToolStripMenuItem)strip.Items[3]).Checked = true;
                 else ((ToolStripMenuItem)strip.Items[3]).Checked = false;
 
+                ((main)sender).ContextMenuStrip?.Dispose();
                 ((main)sender).ContextMenuStrip = strip;
                 strip.Show(this, e.Location);
             
@@ -1029,7 +1031,10 @@ namespace Cyrevel
             {
                 // Image.FromFile throws on a file that is not a supported image. Nothing here
                 // catches it.
-                Image clipboardImage = Image.FromFile(openFileDialog1.FileName);
+                // The clipboard keeps a copy, so the file itself is released at once.
+                Image clipboardImage;
+                using (Image fileImage = Image.FromFile(openFileDialog1.FileName))
+                    clipboardImage = new Bitmap(fileImage);
                 Clipboard.SetImage(clipboardImage);
                 // Paste puts the image at the caret and replaces any selected text.
                 text_main.Paste();
@@ -1093,9 +1098,9 @@ namespace Cyrevel
                     //if encryption is checked and password is not empty then decryption is done before opening
                     if (checkBox_encryption.Checked && textBox_Password.Text != "")
                         AesCryptography.DecryptFile(openFileDialog1.FileName, textBox_Password.Text);
-                // The extension match is case-sensitive. ".RTF", ".TXT" and "All files" picks load
-                // nothing, yet the name and type below are still updated.
-                switch (Path.GetExtension(openFileDialog1.FileName))
+                // The extension is matched in any case. A file with another extension or none,
+                // picked through "All files", is read as plain text.
+                switch (Path.GetExtension(openFileDialog1.FileName).ToLower())
                 {
                     case ".rtf":
                         // LoadFile with only a path expects RTF content and throws on anything
@@ -1103,6 +1108,7 @@ namespace Cyrevel
                         text_main.LoadFile(openFileDialog1.FileName);
                         break;
                     case ".txt":
+                    default:
                         // Plain text replaces the whole document and drops all existing
                         // formatting.
                         text_main.Text = File.ReadAllText(openFileDialog1.FileName);
@@ -1110,7 +1116,7 @@ namespace Cyrevel
                 }
 
                 //Type file and address and name
-                type = Path.GetExtension(openFileDialog1.FileName);
+                type = Path.GetExtension(openFileDialog1.FileName).ToLower();
                 address = openFileDialog1.FileName;
                 name_file = Path.GetFileNameWithoutExtension(openFileDialog1.FileName);
                 label1.Text = name_file + " - Cyrevel";

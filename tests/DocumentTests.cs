@@ -92,6 +92,49 @@ namespace Cyrevel.Tests
         }
 
         [Fact]
+        public void A_name_without_rtf_or_txt_saves_and_opens_as_plain_text()
+        {
+            string path = Path.Combine(Ui.Folder(), "notes");
+            using (Ui ui = new Ui())
+            {
+                ui.Type("plain words");
+                Ui.Answer(() => ui.Click("button_save"), d =>
+                {
+                    Ui.All(d).OfType<ComboBox>().First(c => c.Items.Count == 3).SelectedIndex = 2;
+                    Ui.ChooseFile(d, path, "Save");
+                });
+                Assert.Equal("plain words" + Environment.NewLine, File.ReadAllText(path));
+                ui.Type(" more");
+                Ui.NoDialog(() => ui.Click("button_save"));
+                Assert.Equal("plain words more" + Environment.NewLine, File.ReadAllText(path));
+            }
+            using (Ui ui = new Ui())
+            {
+                Open(ui, path);
+                Assert.Equal("plain words more", ui.Page.Text.TrimEnd('\n'));
+            }
+        }
+
+        [Fact]
+        public void An_upper_case_extension_opens_and_saves_in_its_format()
+        {
+            string path = Path.Combine(Ui.Folder(), "LETTER.RTF");
+            File.WriteAllText(path, "{\\rtf1\\ansi{\\fonttbl\\f0 Arial;}\\f0\\b Dear\\b0  reader\\par}");
+            using (Ui ui = new Ui())
+            {
+                Open(ui, path);
+                Assert.Equal("Dear reader", ui.Page.Text.TrimEnd('\n'));
+                ui.Page.Select(0, 4);
+                Assert.True(ui.Page.SelectionFont.Bold);
+                ui.Page.Select(ui.Page.TextLength, 0);
+                ui.Type(", hello");
+                Ui.NoDialog(() => ui.Click("button_save"));
+                Assert.StartsWith("{\\rtf", File.ReadAllText(path));
+                Assert.Contains("hello", File.ReadAllText(path));
+            }
+        }
+
+        [Fact]
         public void A_cancelled_save_dialog_saves_nothing_and_the_next_save_asks_again()
         {
             using (Ui ui = new Ui())
