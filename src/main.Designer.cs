@@ -214,7 +214,7 @@ namespace Cyrevel
             this.panel_main.Name = "panel_main";
             this.panel_main.Size = new System.Drawing.Size(820, 520);
             this.panel_main.TabIndex = 11;
-            this.panel_main.Click += new System.EventHandler(this.panel1_Click);
+            this.panel_main.Click += new System.EventHandler(this.panel_main_Click);
             // 
             // panel_page_top
             // 
@@ -2036,7 +2036,7 @@ namespace Cyrevel
             this.button_close.Size = new System.Drawing.Size(45, 30);
             this.button_close.TabIndex = 12;
             this.button_close.UseVisualStyleBackColor = false;
-            this.button_close.Click += new System.EventHandler(this.button2_Click);
+            this.button_close.Click += new System.EventHandler(this.button_close_Click);
             // 
             // panel2
             // 

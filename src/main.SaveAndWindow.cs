@@ -315,7 +315,7 @@ namespace Cyrevel
                 normal_bounds = Rectangle.Empty;
             }
         }
-        private void button2_Click(object sender, EventArgs e)
+        private void button_close_Click(object sender, EventArgs e)
         {
             Close();
         }

@@ -772,7 +772,7 @@ namespace Cyrevel
                 }
 
                 ToolStripMenuItem item_tool = new ToolStripMenuItem("Tool Box");
-                item_tool.Click += new EventHandler(hide_tollbox);
+                item_tool.Click += new EventHandler(hide_toolbox);
                 strip.Items.Add(item_tool);
 
                 ToolStripMenuItem item_ruler = new ToolStripMenuItem("Ruler");
@@ -912,8 +912,8 @@ namespace Cyrevel
         {
             System.Windows.Forms.SendKeys.Send("{BACKSPACE}");
         }
-        //hide Tolllbox
-        private void hide_tollbox(object sender, EventArgs e)
+        //hide Toolbox
+        private void hide_toolbox(object sender, EventArgs e)
         {
             // Hiding the toolbox shifts the page and the ruler pieces up by 130 and grows them by
             // the same amount. Showing it reverses each step exactly. The two branches must stay
@@ -1046,7 +1046,7 @@ namespace Cyrevel
             }
          }
 
-        private void panel1_Click(object sender, EventArgs e)
+        private void panel_main_Click(object sender, EventArgs e)
         {
             text_main.Focus();
         }
