@@ -145,7 +145,7 @@ namespace Cyrevel
             this.panel_tools = new System.Windows.Forms.Panel();
             this.button_LightMode = new System.Windows.Forms.Button();
             this.button_DarkMode = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
+            this.label_title = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
@@ -156,7 +156,7 @@ namespace Cyrevel
             this.button_minimize = new System.Windows.Forms.Button();
             this.button_maximize = new System.Windows.Forms.Button();
             this.button_close = new System.Windows.Forms.Button();
-            this.panel2 = new System.Windows.Forms.Panel();
+            this.panel_title = new System.Windows.Forms.Panel();
             this.label_ruler_back_2 = new System.Windows.Forms.Label();
             this.label_ruler_2 = new System.Windows.Forms.Label();
             this.panel_page_size = new System.Windows.Forms.Panel();
@@ -170,7 +170,7 @@ namespace Cyrevel
             this.panel_font_color.SuspendLayout();
             this.panel_encryption.SuspendLayout();
             this.panel_tools.SuspendLayout();
-            this.panel2.SuspendLayout();
+            this.panel_title.SuspendLayout();
             this.panel_page_size.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -1885,19 +1885,19 @@ namespace Cyrevel
             this.button_DarkMode.UseVisualStyleBackColor = true;
             this.button_DarkMode.Click += new System.EventHandler(this.button_DarkMode_Click);
             // 
-            // label1
+            // label_title
             // 
-            this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top));
-            this.label1.BackColor = System.Drawing.Color.Transparent;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.ForeColor = System.Drawing.Color.White;
-            this.label1.Location = new System.Drawing.Point(169, 8);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(700, 20);
-            this.label1.TabIndex = 0;
-            this.label1.Text = "Document - Cyrevel";
-            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel2_MouseDown);
+            this.label_title.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top));
+            this.label_title.BackColor = System.Drawing.Color.Transparent;
+            this.label_title.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_title.ForeColor = System.Drawing.Color.White;
+            this.label_title.Location = new System.Drawing.Point(169, 8);
+            this.label_title.Name = "label_title";
+            this.label_title.Size = new System.Drawing.Size(700, 20);
+            this.label_title.TabIndex = 0;
+            this.label_title.Text = "Document - Cyrevel";
+            this.label_title.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label_title.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel_title_MouseDown);
             // 
             // label2
             // 
@@ -2038,34 +2038,34 @@ namespace Cyrevel
             this.button_close.UseVisualStyleBackColor = false;
             this.button_close.Click += new System.EventHandler(this.button_close_Click);
             // 
-            // panel2
+            // panel_title
             // 
-            this.panel2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.panel_title.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.panel2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(43)))), ((int)(((byte)(87)))), ((int)(((byte)(154)))));
-            this.panel2.Controls.Add(this.button_close);
-            this.panel2.Controls.Add(this.button_maximize);
-            this.panel2.Controls.Add(this.button_minimize);
-            this.panel2.Controls.Add(this.panel_resize_up);
-            this.panel2.Controls.Add(this.button_rido);
-            this.panel2.Controls.Add(this.button_undo);
-            this.panel2.Controls.Add(this.button_open_1);
-            this.panel2.Controls.Add(this.button_new_1);
-            this.panel2.Controls.Add(this.button_save_1);
-            this.panel2.Controls.Add(this.label_mode);
-            this.panel2.Controls.Add(this.label17);
-            this.panel2.Controls.Add(this.label5);
-            this.panel2.Controls.Add(this.label4);
-            this.panel2.Controls.Add(this.label3);
-            this.panel2.Controls.Add(this.label2);
-            this.panel2.Controls.Add(this.label1);
-            this.panel2.Controls.Add(this.button_DarkMode);
-            this.panel2.Controls.Add(this.button_LightMode);
-            this.panel2.Location = new System.Drawing.Point(0, 0);
-            this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(1024, 65);
-            this.panel2.TabIndex = 15;
-            this.panel2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel2_MouseDown);
+            this.panel_title.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(43)))), ((int)(((byte)(87)))), ((int)(((byte)(154)))));
+            this.panel_title.Controls.Add(this.button_close);
+            this.panel_title.Controls.Add(this.button_maximize);
+            this.panel_title.Controls.Add(this.button_minimize);
+            this.panel_title.Controls.Add(this.panel_resize_up);
+            this.panel_title.Controls.Add(this.button_rido);
+            this.panel_title.Controls.Add(this.button_undo);
+            this.panel_title.Controls.Add(this.button_open_1);
+            this.panel_title.Controls.Add(this.button_new_1);
+            this.panel_title.Controls.Add(this.button_save_1);
+            this.panel_title.Controls.Add(this.label_mode);
+            this.panel_title.Controls.Add(this.label17);
+            this.panel_title.Controls.Add(this.label5);
+            this.panel_title.Controls.Add(this.label4);
+            this.panel_title.Controls.Add(this.label3);
+            this.panel_title.Controls.Add(this.label2);
+            this.panel_title.Controls.Add(this.label_title);
+            this.panel_title.Controls.Add(this.button_DarkMode);
+            this.panel_title.Controls.Add(this.button_LightMode);
+            this.panel_title.Location = new System.Drawing.Point(0, 0);
+            this.panel_title.Name = "panel_title";
+            this.panel_title.Size = new System.Drawing.Size(1024, 65);
+            this.panel_title.TabIndex = 15;
+            this.panel_title.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel_title_MouseDown);
             // 
             // label_ruler_back_2
             // 
@@ -2178,7 +2178,7 @@ namespace Cyrevel
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(230)))), ((int)(((byte)(230)))), ((int)(((byte)(230)))));
             this.ClientSize = new System.Drawing.Size(1024, 720);
             this.Controls.Add(this.panel_page_size);
-            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.panel_title);
             this.Controls.Add(this.panel_resize_left);
             this.Controls.Add(this.panel_resize_right);
             this.Controls.Add(this.panel_encryption);
@@ -2214,8 +2214,8 @@ namespace Cyrevel
             this.panel_encryption.PerformLayout();
             this.panel_tools.ResumeLayout(false);
             this.panel_tools.PerformLayout();
-            this.panel2.ResumeLayout(false);
-            this.panel2.PerformLayout();
+            this.panel_title.ResumeLayout(false);
+            this.panel_title.PerformLayout();
             this.panel_page_size.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -2348,7 +2348,7 @@ namespace Cyrevel
         private System.Windows.Forms.Panel panel_tools;
         private System.Windows.Forms.Button button_LightMode;
         private System.Windows.Forms.Button button_DarkMode;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label_title;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
@@ -2359,7 +2359,7 @@ namespace Cyrevel
         private System.Windows.Forms.Button button_minimize;
         private System.Windows.Forms.Button button_maximize;
         private System.Windows.Forms.Button button_close;
-        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panel_title;
         private System.Windows.Forms.Label label_ruler_back_2;
         private System.Windows.Forms.Label label_ruler_2;
         private System.Windows.Forms.Panel panel_page_size;

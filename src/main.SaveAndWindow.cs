@@ -91,7 +91,7 @@ namespace Cyrevel
                     name_file = Path.GetFileNameWithoutExtension(save.FileName);
                     // The title label shows the file name without its extension, for example
                     // "Document - Cyrevel" for "Document.rtf".
-                    label1.Text = name_file + " - Cyrevel";
+                    label_title.Text = name_file + " - Cyrevel";
 
                     // This uses the same rule as the existing-file branch: encrypt only when the
                     // box is ticked and a password is present.
@@ -109,7 +109,7 @@ namespace Cyrevel
         private void Dark_Theme()
         {
             #region set all color for dark mode
-            panel2.BackColor = Color.FromArgb(37, 37, 38);
+            panel_title.BackColor = Color.FromArgb(37, 37, 38);
             BackColor = Color.FromArgb(45, 45, 48);
 
             label_ruler.BackColor = Color.FromArgb(62, 62, 66);
@@ -323,7 +323,7 @@ namespace Cyrevel
         /// Dragging the title bar with the left button moves the window. The bar follows the mouse
         /// until the button is released.
         /// </summary>
-        private void panel2_MouseDown(object sender, MouseEventArgs e)
+        private void panel_title_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button != MouseButtons.Left)
                 return;
@@ -467,7 +467,7 @@ namespace Cyrevel
         private void Light_Theme()
         {
             #region set color for light theme
-            panel2.BackColor = Color.FromArgb(43, 87, 154);
+            panel_title.BackColor = Color.FromArgb(43, 87, 154);
             BackColor = Color.FromArgb(230, 230, 230);
             
             label_ruler.BackColor = Color.FromArgb(255, 255, 255);
@@ -492,7 +492,8 @@ namespace Cyrevel
             panel_resize_down.BackColor = Color.Silver;
             panel_resize_right.BackColor = Color.Silver;
             panel_resize_left.BackColor = Color.Silver;
-            // This resize strip takes the same blue as panel2, not the grey of the other strips.
+            // This resize strip takes the same blue as panel_title, not the grey of the other
+            // strips.
             panel_resize_up.BackColor = Color.FromArgb(43, 87, 154);
             label_status.ForeColor = Color.FromArgb(0, 0, 0);
             // The status label gets a 3D border in light mode. Dark_Theme removes it with None.

@@ -931,8 +931,8 @@ namespace Cyrevel
                 panel__ruler_top.Location = new Point(panel__ruler_top.Location.X, panel__ruler_top.Location.Y - 130);
                 panel__ruler_left.Location = new Point(panel__ruler_left.Location.X, panel__ruler_left.Location.Y - 130);
                 panel__ruler_right.Location = new Point(panel__ruler_right.Location.X, panel__ruler_right.Location.Y - 130);
-                // panel2 changes by 35, not by 130. Both branches must use the same amount.
-                panel2.Height -= 35;
+                // panel_title changes by 35, not by 130. Both branches must use the same amount.
+                panel_title.Height -= 35;
                 panel_main.Height += 130;
                 label_ruler_2.Height += 130;
                 label_ruler_back_2.Height += 130;
@@ -948,7 +948,7 @@ namespace Cyrevel
                 panel__ruler_top.Location = new Point(panel__ruler_top.Location.X, panel__ruler_top.Location.Y + 130);
                 panel__ruler_left.Location = new Point(panel__ruler_left.Location.X, panel__ruler_left.Location.Y + 130);
                 panel__ruler_right.Location = new Point(panel__ruler_right.Location.X, panel__ruler_right.Location.Y + 130);
-                panel2.Height += 35;
+                panel_title.Height += 35;
                 panel_main.Height -= 130;
                 label_ruler_2.Height -= 130;
                 label_ruler_back_2.Height -= 130;
@@ -1070,7 +1070,7 @@ namespace Cyrevel
             type = "";
             address = "";
             name_file = "Document";
-            label1.Text = name_file + " - Cyrevel";
+            label_title.Text = name_file + " - Cyrevel";
             text_main.Focus();
         }
         private void button1_Click(object sender, EventArgs e)
@@ -1119,7 +1119,7 @@ namespace Cyrevel
                 type = Path.GetExtension(openFileDialog1.FileName).ToLower();
                 address = openFileDialog1.FileName;
                 name_file = Path.GetFileNameWithoutExtension(openFileDialog1.FileName);
-                label1.Text = name_file + " - Cyrevel";
+                label_title.Text = name_file + " - Cyrevel";
 
                 
                     

@@ -52,7 +52,7 @@ namespace Cyrevel.Tests
                 ui.Page.Select(0, 4);
                 ui.Click("button_bold");
                 Save(ui, path);
-                Assert.Equal("letter - Cyrevel", ui.Get<Label>("label1").Text);
+                Assert.Equal("letter - Cyrevel", ui.Get<Label>("label_title").Text);
                 Assert.StartsWith("{\\rtf", File.ReadAllText(path));
 
                 ui.Page.Select(ui.Page.TextLength, 0);
@@ -67,7 +67,7 @@ namespace Cyrevel.Tests
                 Assert.True(ui.Page.SelectionFont.Bold);
                 ui.Page.Select(5, 6);
                 Assert.False(ui.Page.SelectionFont.Bold);
-                Assert.Equal("letter - Cyrevel", ui.Get<Label>("label1").Text);
+                Assert.Equal("letter - Cyrevel", ui.Get<Label>("label_title").Text);
             }
         }
 
@@ -82,7 +82,7 @@ namespace Cyrevel.Tests
                 ui.Click("button_bold");
                 Save(ui, path);
                 Assert.Equal("first line\nsecond line" + Environment.NewLine, File.ReadAllText(path));
-                Assert.Equal("notes - Cyrevel", ui.Get<Label>("label1").Text);
+                Assert.Equal("notes - Cyrevel", ui.Get<Label>("label_title").Text);
             }
             using (Ui ui = new Ui())
             {
@@ -141,7 +141,7 @@ namespace Cyrevel.Tests
             {
                 ui.Type("draft");
                 Ui.Answer(() => ui.Click("button_save"), d => Ui.Press(d, "Cancel"));
-                Assert.Equal("Document - Cyrevel", ui.Get<Label>("label1").Text);
+                Assert.Equal("Document - Cyrevel", ui.Get<Label>("label_title").Text);
                 Ui.Answer(() => ui.Click("button_save"), d => Ui.Press(d, "Cancel"));
             }
         }
@@ -234,7 +234,7 @@ namespace Cyrevel.Tests
                 Save(ui, path);
                 ui.Click("button_new_1");
                 Assert.Equal("", ui.Page.Text);
-                Assert.Equal("Document - Cyrevel", ui.Get<Label>("label1").Text);
+                Assert.Equal("Document - Cyrevel", ui.Get<Label>("label_title").Text);
                 ui.Type("new text");
                 Ui.Answer(() => ui.Click("button_save"), d => Ui.Press(d, "Cancel"));
                 Assert.StartsWith("{\\rtf", File.ReadAllText(path));

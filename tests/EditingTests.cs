@@ -383,7 +383,7 @@ namespace Cyrevel.Tests
                 ui.Click("button_DarkMode");
                 Assert.Equal("Light Mode", ui.Get<Label>("label_mode").Text);
                 Assert.False(ui.Get<Button>("button_DarkMode").Visible);
-                Assert.Equal(Color.FromArgb(37, 37, 38), ui.Get<Panel>("panel2").BackColor);
+                Assert.Equal(Color.FromArgb(37, 37, 38), ui.Get<Panel>("panel_title").BackColor);
                 Assert.Equal(Color.FromArgb(51, 51, 55), ui.Page.BackColor);
                 Assert.Equal(Color.FromArgb(74, 74, 79), ui.Get<Button>("button_Align_left").BackColor);
                 Assert.Equal(Color.FromArgb(62, 62, 66), ui.Get<Button>("button_bold").BackColor);
@@ -391,7 +391,7 @@ namespace Cyrevel.Tests
                 ui.Click("button_LightMode");
                 Assert.Equal("Dark Mode", ui.Get<Label>("label_mode").Text);
                 Assert.True(ui.Get<Button>("button_DarkMode").Visible);
-                Assert.Equal(Color.FromArgb(43, 87, 154), ui.Get<Panel>("panel2").BackColor);
+                Assert.Equal(Color.FromArgb(43, 87, 154), ui.Get<Panel>("panel_title").BackColor);
                 Assert.Equal(Color.FromArgb(255, 255, 255), ui.Page.BackColor);
                 Assert.Equal(Shaded, ui.Get<Button>("button_Align_left").BackColor);
                 Assert.Equal(Plain, ui.Get<Button>("button_bold").BackColor);

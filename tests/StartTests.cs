@@ -15,7 +15,7 @@ namespace Cyrevel.Tests
                 Assert.Equal(new Size(1024, 720), ui.Form.ClientSize);
                 Assert.Equal(new Rectangle(102, 200, 820, 520), ui.Get<Panel>("panel_main").Bounds);
                 Assert.Equal(new Rectangle(199, 167, 626, 12), ui.Get<Label>("label_ruler").Bounds);
-                Assert.Equal("Document - Cyrevel", ui.Get<Label>("label1").Text);
+                Assert.Equal("Document - Cyrevel", ui.Get<Label>("label_title").Text);
                 Assert.Equal(" Page 1 of 1", ui.Get<Label>("label_status").Text);
                 Assert.NotNull(ui.Get<Button>("button_new").BackgroundImage);
                 Assert.NotNull(ui.Form.Icon);

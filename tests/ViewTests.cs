@@ -34,7 +34,7 @@ namespace Cyrevel.Tests
         {
             using (Ui ui = new Ui())
             {
-                foreach (string bar in new[] { "panel2", "label1" })
+                foreach (string bar in new[] { "panel_title", "label_title" })
                 {
                     Control title = ui.Get<Control>(bar);
                     Point start = ui.Form.Location;
@@ -45,7 +45,7 @@ namespace Cyrevel.Tests
                     Ui.Mouse(title, "OnMouseMove", MouseButtons.None, 200, 80);
                     Assert.Equal(new Point(start.X + 30, start.Y + 20), ui.Form.Location);
                 }
-                Control panel = ui.Get<Control>("panel2");
+                Control panel = ui.Get<Control>("panel_title");
                 Point kept = ui.Form.Location;
                 Ui.Mouse(panel, "OnMouseDown", MouseButtons.Right, 100, 10);
                 Ui.Mouse(panel, "OnMouseMove", MouseButtons.Right, 130, 30);
