@@ -135,7 +135,7 @@ namespace Cyrevel
             this.panel12 = new System.Windows.Forms.Panel();
             this.label8 = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.button_export = new System.Windows.Forms.Button();
             this.label13 = new System.Windows.Forms.Label();
             this.panel13 = new System.Windows.Forms.Panel();
             this.panel14 = new System.Windows.Forms.Panel();
@@ -1712,18 +1712,18 @@ namespace Cyrevel
             this.label12.TabIndex = 1;
             this.label12.Text = "Export for\r\nCorelDRAW";
             // 
-            // button1
+            // button_export
             // 
-            this.button1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button1.BackgroundImage")));
-            this.button1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.button1.FlatAppearance.BorderSize = 0;
-            this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button1.Location = new System.Drawing.Point(801, 6);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(50, 50);
-            this.button1.TabIndex = 7;
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.button_export.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button_export.BackgroundImage")));
+            this.button_export.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.button_export.FlatAppearance.BorderSize = 0;
+            this.button_export.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.button_export.Location = new System.Drawing.Point(801, 6);
+            this.button_export.Name = "button_export";
+            this.button_export.Size = new System.Drawing.Size(50, 50);
+            this.button_export.TabIndex = 7;
+            this.button_export.UseVisualStyleBackColor = true;
+            this.button_export.Click += new System.EventHandler(this.button_export_Click);
             // 
             // label13
             // 
@@ -1804,7 +1804,7 @@ namespace Cyrevel
             this.panel_tools.Controls.Add(this.panel13);
             this.panel_tools.Controls.Add(this.label13);
             this.panel_tools.Controls.Add(this.text_search);
-            this.panel_tools.Controls.Add(this.button1);
+            this.panel_tools.Controls.Add(this.button_export);
             this.panel_tools.Controls.Add(this.label12);
             this.panel_tools.Controls.Add(this.label_replace);
             this.panel_tools.Controls.Add(this.button_righttoleft_off);
@@ -2338,7 +2338,7 @@ namespace Cyrevel
         private System.Windows.Forms.Panel panel12;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button button_export;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Panel panel13;
         private System.Windows.Forms.Panel panel14;

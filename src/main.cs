@@ -1073,7 +1073,7 @@ namespace Cyrevel
             label_title.Text = name_file + " - Cyrevel";
             text_main.Focus();
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void button_export_Click(object sender, EventArgs e)
         {
             // CorelDRAW opens the saved file, so a document with no path is saved first. A
             // cancelled save dialog leaves the address empty and ends the export.

@@ -250,10 +250,10 @@ namespace Cyrevel.Tests
             using (Ui ui = new Ui())
             {
                 ui.Type("poster");
-                Ui.Answer(() => ui.Click("button1"), d => Ui.Press(d, "Cancel"));
+                Ui.Answer(() => ui.Click("button_export"), d => Ui.Press(d, "Cancel"));
                 Assert.False(File.Exists(log));
 
-                Ui.Answer(() => ui.Click("button1"), d => Ui.ChooseFile(d, path, "Save"));
+                Ui.Answer(() => ui.Click("button_export"), d => Ui.ChooseFile(d, path, "Save"));
                 Assert.True(File.Exists(path));
                 Assert.Equal(path, Stubs.Read(log));
             }
