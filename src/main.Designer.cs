@@ -64,7 +64,7 @@ namespace Cyrevel
             this.button_encryption = new System.Windows.Forms.Button();
             this.label_find = new System.Windows.Forms.Label();
             this.button_righttoleft_on = new System.Windows.Forms.Button();
-            this.button_print = new System.Windows.Forms.Button();
+            this.button_picture = new System.Windows.Forms.Button();
             this.button_save_1 = new System.Windows.Forms.Button();
             this.button_new_1 = new System.Windows.Forms.Button();
             this.button_open_1 = new System.Windows.Forms.Button();
@@ -823,19 +823,19 @@ namespace Cyrevel
             this.button_righttoleft_on.UseVisualStyleBackColor = true;
             this.button_righttoleft_on.Click += new System.EventHandler(this.button_righttoleft_on_Click);
             // 
-            // button_print
+            // button_picture
             // 
-            this.button_print.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button_print.BackgroundImage")));
-            this.button_print.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.button_print.FlatAppearance.BorderSize = 0;
-            this.button_print.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button_print.Location = new System.Drawing.Point(857, 6);
-            this.button_print.Name = "button_print";
-            this.button_print.Size = new System.Drawing.Size(50, 50);
-            this.button_print.TabIndex = 7;
-            this.toolTip1.SetToolTip(this.button_print, "Insert Pictures\r\nInsert pictures from your computer,\r\nstock image library.");
-            this.button_print.UseVisualStyleBackColor = true;
-            this.button_print.Click += new System.EventHandler(this.button_print_Click);
+            this.button_picture.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button_picture.BackgroundImage")));
+            this.button_picture.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.button_picture.FlatAppearance.BorderSize = 0;
+            this.button_picture.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.button_picture.Location = new System.Drawing.Point(857, 6);
+            this.button_picture.Name = "button_picture";
+            this.button_picture.Size = new System.Drawing.Size(50, 50);
+            this.button_picture.TabIndex = 7;
+            this.toolTip1.SetToolTip(this.button_picture, "Insert Pictures\r\nInsert pictures from your computer,\r\nstock image library.");
+            this.button_picture.UseVisualStyleBackColor = true;
+            this.button_picture.Click += new System.EventHandler(this.button_picture_Click);
             // 
             // button_save_1
             // 
@@ -1791,7 +1791,7 @@ namespace Cyrevel
             this.panel_tools.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.panel_tools.BackColor = System.Drawing.Color.FromArgb(243, 243, 243);
-            this.panel_tools.Controls.Add(this.button_print);
+            this.panel_tools.Controls.Add(this.button_picture);
             this.panel_tools.Controls.Add(this.button_Hyperlink);
             this.panel_tools.Controls.Add(this.label16);
             this.panel_tools.Controls.Add(this.button_righttoleft_on);
@@ -2267,7 +2267,7 @@ namespace Cyrevel
         private System.Windows.Forms.Button button_encryption;
         private System.Windows.Forms.Label label_find;
         private System.Windows.Forms.Button button_righttoleft_on;
-        private System.Windows.Forms.Button button_print;
+        private System.Windows.Forms.Button button_picture;
         private System.Windows.Forms.Button button_save_1;
         private System.Windows.Forms.Button button_new_1;
         private System.Windows.Forms.Button button_open_1;

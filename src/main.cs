@@ -1017,7 +1017,7 @@ namespace Cyrevel
             }
         }
             
-        private void button_print_Click(object sender, EventArgs e)
+        private void button_picture_Click(object sender, EventArgs e)
         {
             // Inserts a picture through the clipboard. Whatever the clipboard held before is
             // replaced by the image.

@@ -370,7 +370,7 @@ namespace Cyrevel.Tests
             using (Ui ui = new Ui())
             {
                 Clipboard.SetText("before");
-                Ui.Answer(() => ui.Click("button_print"), d => Ui.ChooseFile(d, path, "Open"));
+                Ui.Answer(() => ui.Click("button_picture"), d => Ui.ChooseFile(d, path, "Open"));
                 Assert.True(Clipboard.ContainsImage());
             }
         }
