@@ -69,7 +69,7 @@ namespace Cyrevel
             this.button_new_1 = new System.Windows.Forms.Button();
             this.button_open_1 = new System.Windows.Forms.Button();
             this.button_undo = new System.Windows.Forms.Button();
-            this.button_rido = new System.Windows.Forms.Button();
+            this.button_redo = new System.Windows.Forms.Button();
             this.panel__ruler_right = new System.Windows.Forms.Panel();
             this.panel__ruler_left = new System.Windows.Forms.Panel();
             this.panel__ruler_top = new System.Windows.Forms.Panel();
@@ -893,19 +893,19 @@ namespace Cyrevel
             this.button_undo.UseVisualStyleBackColor = false;
             this.button_undo.Click += new System.EventHandler(this.button_undo_Click);
             // 
-            // button_rido
+            // button_redo
             // 
-            this.button_rido.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button_rido.BackgroundImage")));
-            this.button_rido.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.button_rido.FlatAppearance.BorderSize = 0;
-            this.button_rido.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button_rido.Location = new System.Drawing.Point(133, 3);
-            this.button_rido.Name = "button_rido";
-            this.button_rido.Size = new System.Drawing.Size(30, 30);
-            this.button_rido.TabIndex = 1;
-            this.toolTip1.SetToolTip(this.button_rido, "Rido Typing (Ctrl+Y)");
-            this.button_rido.UseVisualStyleBackColor = false;
-            this.button_rido.Click += new System.EventHandler(this.button_rido_Click);
+            this.button_redo.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button_redo.BackgroundImage")));
+            this.button_redo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.button_redo.FlatAppearance.BorderSize = 0;
+            this.button_redo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.button_redo.Location = new System.Drawing.Point(133, 3);
+            this.button_redo.Name = "button_redo";
+            this.button_redo.Size = new System.Drawing.Size(30, 30);
+            this.button_redo.TabIndex = 1;
+            this.toolTip1.SetToolTip(this.button_redo, "Rido Typing (Ctrl+Y)");
+            this.button_redo.UseVisualStyleBackColor = false;
+            this.button_redo.Click += new System.EventHandler(this.button_redo_Click);
             // 
             // panel__ruler_right
             // 
@@ -2047,7 +2047,7 @@ namespace Cyrevel
             this.panel_title.Controls.Add(this.button_maximize);
             this.panel_title.Controls.Add(this.button_minimize);
             this.panel_title.Controls.Add(this.panel_resize_up);
-            this.panel_title.Controls.Add(this.button_rido);
+            this.panel_title.Controls.Add(this.button_redo);
             this.panel_title.Controls.Add(this.button_undo);
             this.panel_title.Controls.Add(this.button_open_1);
             this.panel_title.Controls.Add(this.button_new_1);
@@ -2272,7 +2272,7 @@ namespace Cyrevel
         private System.Windows.Forms.Button button_new_1;
         private System.Windows.Forms.Button button_open_1;
         private System.Windows.Forms.Button button_undo;
-        private System.Windows.Forms.Button button_rido;
+        private System.Windows.Forms.Button button_redo;
         private System.Windows.Forms.Panel panel__ruler_right;
         private System.Windows.Forms.Panel panel__ruler_left;
         private System.Windows.Forms.Panel panel__ruler_top;

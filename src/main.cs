@@ -217,7 +217,7 @@ namespace Cyrevel
             text_main.Undo();
             text_main.Focus();
         }
-        private void button_rido_Click(object sender, EventArgs e)
+        private void button_redo_Click(object sender, EventArgs e)
         {
             text_main.Redo();
             text_main.Focus();
@@ -257,7 +257,7 @@ namespace Cyrevel
                     case Keys.L: action = button_Align_left_Click; break;
                     case Keys.E: action = button_Align_center_Click; break;
                     case Keys.R: action = button_Align_right_Click; break;
-                    case Keys.Y: action = button_rido_Click; break;
+                    case Keys.Y: action = button_redo_Click; break;
                 }
             if (action != null)
             {

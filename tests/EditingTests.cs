@@ -239,7 +239,7 @@ namespace Cyrevel.Tests
                 ui.Type("typed");
                 ui.Click("button_undo");
                 Assert.Equal("", ui.Page.Text);
-                ui.Click("button_rido");
+                ui.Click("button_redo");
                 Assert.Equal("typed", ui.Page.Text);
                 ui.Click("button_undo");
                 Assert.True(Ui.Key(ui.Page, Keys.Control | Keys.Y).Handled);
