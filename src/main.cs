@@ -290,20 +290,20 @@ namespace Cyrevel
             else
             {
                 int index = rtb.SelectionStart;
-                int s = 0;
-                int f;
+                int start = 0;
+                int found;
                 // IndexOf resumes after the end of each match, so matches never overlap. In "aaaa"
                 // with "aa" it finds offsets 0 and 2, so count is 2 and not 3. This IndexOf
                 // overload compares using the current culture.
-                while ((f = rtb.Text.IndexOf(word, s)) != -1)
+                while ((found = rtb.Text.IndexOf(word, start)) != -1)
                 {
-                    rtb.Select(f, word.Length);
+                    rtb.Select(found, word.Length);
                     rtb.SelectionColor = Color.Red;
                     rtb.SelectionBackColor = Color.Yellow;
 
-                    // Moving s past the whole match is what ends the loop. If s stayed at f, the
-                    // same offset would be found again forever.
-                    s = f + word.Length;
+                    // Moving start past the whole match is what ends the loop. If start stayed at
+                    // found, the same offset would be found again forever.
+                    start = found + word.Length;
                     count++;
                 }
 
@@ -604,13 +604,13 @@ namespace Cyrevel
             panel_font_color.Visible = false;
             // The dialog starts from the box's default ForeColor and not from the selection's
             // colour. Cancelling changes nothing.
-            ColorDialog a = new ColorDialog();
-            a.AllowFullOpen = true;
-            a.FullOpen = true;
-            a.Color = text_main.ForeColor;
-            DialogResult b = a.ShowDialog();
+            ColorDialog dialog = new ColorDialog();
+            dialog.AllowFullOpen = true;
+            dialog.FullOpen = true;
+            dialog.Color = text_main.ForeColor;
+            DialogResult b = dialog.ShowDialog();
             if (b == DialogResult.OK)
-            text_main.SelectionColor = a.Color;
+            text_main.SelectionColor = dialog.Color;
         }
                          //---------------------------
 
@@ -666,11 +666,11 @@ namespace Cyrevel
                     item_cut.Image = button_cut.BackgroundImage;
                     strip.Items.Add(item_cut);
 
-                    ToolStripMenuItem Item_copy = new ToolStripMenuItem("Copy");
-                    Item_copy.ShortcutKeys = Keys.C | Keys.Control; ;
-                    Item_copy.Click += new EventHandler(button_copy_Click);
-                    Item_copy.Image = button_copy.BackgroundImage;
-                    strip.Items.Add(Item_copy);
+                    ToolStripMenuItem item_copy = new ToolStripMenuItem("Copy");
+                    item_copy.ShortcutKeys = Keys.C | Keys.Control; ;
+                    item_copy.Click += new EventHandler(button_copy_Click);
+                    item_copy.Image = button_copy.BackgroundImage;
+                    strip.Items.Add(item_copy);
 
                     ToolStripMenuItem item_paste = new ToolStripMenuItem("Paste");
                     item_paste.ShortcutKeys = Keys.V | Keys.Control; ;
