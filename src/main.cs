@@ -228,8 +228,8 @@ namespace Cyrevel
             help frm = new help();
             // The help window opens at the same position and size as the main window, and it is
             // modeless.
-            frm.Location = new Point(this.Location.X, this.Location.Y);
-            frm.Size = new Size(this.Size.Width , this.Size.Height);
+            frm.Location = Location;
+            frm.Size = Size;
             frm.Show();
         }
          ////KeyDown Event
@@ -289,7 +289,6 @@ namespace Cyrevel
             }
             else
             {
-                int index = rtb.SelectionStart;
                 int start = 0;
                 int found;
                 // IndexOf resumes after the end of each match, so matches never overlap. In "aaaa"
@@ -608,8 +607,7 @@ namespace Cyrevel
             dialog.AllowFullOpen = true;
             dialog.FullOpen = true;
             dialog.Color = text_main.ForeColor;
-            DialogResult b = dialog.ShowDialog();
-            if (b == DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
             text_main.SelectionColor = dialog.Color;
         }
                          //---------------------------
@@ -627,7 +625,7 @@ namespace Cyrevel
                         // SelectionFont is null when the selection spans more than one font. The
                         // resulting exception is caught, and the combos are then cleared.
                         comboBox_font_size.Text = text_main.SelectionFont.Size.ToString();
-                        comboBox_font.Text = text_main.SelectionFont.FontFamily.Name.ToString();
+                        comboBox_font.Text = text_main.SelectionFont.FontFamily.Name;
                         Btn_BackColor();
                     }
                     catch (Exception)
@@ -654,26 +652,26 @@ namespace Cyrevel
                     }
 
                     ToolStripMenuItem item_undo = new ToolStripMenuItem("Undo");
-                    item_undo.ShortcutKeys = Keys.Z | Keys.Control; ;
+                    item_undo.ShortcutKeys = Keys.Z | Keys.Control;
                     item_undo.Click += new EventHandler(button_undo_Click);
                     item_undo.Image = button_undo.BackgroundImage;
                     strip.Items.Add(item_undo);                    
                     strip.Items.Add("-");
 
                     ToolStripMenuItem item_cut = new ToolStripMenuItem("Cut");
-                    item_cut.ShortcutKeys = Keys.X | Keys.Control; ;
+                    item_cut.ShortcutKeys = Keys.X | Keys.Control;
                     item_cut.Click += new EventHandler(button_cut_Click);
                     item_cut.Image = button_cut.BackgroundImage;
                     strip.Items.Add(item_cut);
 
                     ToolStripMenuItem item_copy = new ToolStripMenuItem("Copy");
-                    item_copy.ShortcutKeys = Keys.C | Keys.Control; ;
+                    item_copy.ShortcutKeys = Keys.C | Keys.Control;
                     item_copy.Click += new EventHandler(button_copy_Click);
                     item_copy.Image = button_copy.BackgroundImage;
                     strip.Items.Add(item_copy);
 
                     ToolStripMenuItem item_paste = new ToolStripMenuItem("Paste");
-                    item_paste.ShortcutKeys = Keys.V | Keys.Control; ;
+                    item_paste.ShortcutKeys = Keys.V | Keys.Control;
                     item_paste.Click += new EventHandler(button_paste_Click);
                     item_paste.Image = button_paste.BackgroundImage;
                     strip.Items.Add(item_paste);
@@ -792,7 +790,7 @@ namespace Cyrevel
                 // mark reflects.
                 if (panel_tools.Visible)
                     ((ToolStripMenuItem)strip.Items[0]).Checked = true;
-                else ((ToolStripMenuItem)strip.Items[0]).Checked = false; ;
+                else ((ToolStripMenuItem)strip.Items[0]).Checked = false;
 
                 if (label_ruler.Visible)
                     ((ToolStripMenuItem)strip.Items[1]).Checked = true;
@@ -910,7 +908,7 @@ namespace Cyrevel
         //call button delete
         private void backspace(object sender, EventArgs e)
         {
-            System.Windows.Forms.SendKeys.Send("{BACKSPACE}");
+            SendKeys.Send("{BACKSPACE}");
         }
         //hide Toolbox
         private void hide_toolbox(object sender, EventArgs e)
@@ -1025,9 +1023,7 @@ namespace Cyrevel
             openFileDialog1.Filter = "Images |*.bmp;*.jpg;*.png;*.gif;*.ico";
             openFileDialog1.Multiselect = false;
             openFileDialog1.FileName = "";
-            var openResult = openFileDialog1.ShowDialog();
-
-            if(openResult == DialogResult.OK)
+            if(openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 // Image.FromFile throws on a file that is not a supported image. Nothing here
                 // catches it.
